@@ -9,16 +9,16 @@ public class SetBoundaryFromColliderTests
 	[Fact]
 	public void TopDownTakesXAndZAndClampsTheCameraOnThatPlane()
 	{
-		MobileTouchCamera mtc = Program.Run( CameraPlaneAxes.XZ_TOP_DOWN, 2, 1, 3, 4, 2, 6, 10, 5, -10 );
-		Assert.Equal( (0f, 0f), (mtc.BoundaryMin.x, mtc.BoundaryMin.y) );
-		Assert.Equal( (4f, 6f), (mtc.BoundaryMax.x, mtc.BoundaryMax.y) );
-		Assert.Equal( (4f, 5f, 0f), (mtc.transform.position.x, mtc.transform.position.y, mtc.transform.position.z) );
+		MobileTouchCamera mtc = Program.Run( CameraPlaneAxes.XZ_TOP_DOWN, 2, 1, 4, 4, 2, 6, 10, 5, -10 );
+		Assert.Equal( (0f, 1f), (mtc.BoundaryMin.x, mtc.BoundaryMin.y) );
+		Assert.Equal( (4f, 7f), (mtc.BoundaryMax.x, mtc.BoundaryMax.y) );
+		Assert.Equal( (4f, 5f, 1f), (mtc.transform.position.x, mtc.transform.position.y, mtc.transform.position.z) );
 	}
 
 	[Fact]
 	public void SideScrollTakesXAndYAndClampsTheCameraOnThatPlane()
 	{
-		MobileTouchCamera mtc = Program.Run( CameraPlaneAxes.XY_2D_SIDESCROLL, 2, 1, 3, 4, 2, 6, 10, 5, -10 );
+		MobileTouchCamera mtc = Program.Run( CameraPlaneAxes.XY_2D_SIDESCROLL, 2, 1, 4, 4, 2, 6, 10, 5, -10 );
 		Assert.Equal( (0f, 0f), (mtc.BoundaryMin.x, mtc.BoundaryMin.y) );
 		Assert.Equal( (4f, 2f), (mtc.BoundaryMax.x, mtc.BoundaryMax.y) );
 		Assert.Equal( (4f, 2f, -10f), (mtc.transform.position.x, mtc.transform.position.y, mtc.transform.position.z) );
